@@ -20,8 +20,9 @@ public class AnalyticsTests : IAnalyticsManager
 	[Fact]
 	public void bodyIsDataAsJsonWithEventNameAndGame()
 	{
-		var data = new Dictionary<string, System.Object> { { "score", 42 }, { "level", "one" } };
-		Assert.Equal("{\"score\":42,\"level\":\"one\",\"eventName\":\"win\",\"game\":\"soldedex\"}", new BaseAnalyticsMessage("win", data).body(this));
+		var data = new Dictionary<string, System.Object> { { "score", 42 }, { "game", "old" } };
+		Assert.Equal("{\"score\":42,\"game\":\"soldedex\",\"eventName\":\"win\"}", new BaseAnalyticsMessage("win", data).body(this));
+		Assert.Equal(2, data.Count);
 		Assert.Equal("", new BaseAnalyticsMessage("win", null).body(this));
 	}
 

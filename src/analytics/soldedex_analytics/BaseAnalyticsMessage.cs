@@ -23,11 +23,12 @@ namespace analytics
 		{
 			if(data != null)
 			{
-				data.Add ("eventName", eventName);
+				var copy = new Dictionary<string, System.Object>(data);
+				copy["eventName"] = eventName;
 	 
-				data.Add("game", mgr.game());
+				copy["game"] = mgr.game();
 
-				return Soldedex.json.JSON.ToJSON(data, false);
+				return Soldedex.json.JSON.ToJSON(copy, false);
 			}
 			 
 
